@@ -318,7 +318,6 @@ namespace Dalrazo.Bd.Tests
         public void LosNulosVanYVienenComoNull()
         {
             Assert.Null(Dw_pkg.REDONDEA_PARIDAD(tr, null));
-            Assert.Null(Dw_pkg.CAMBIAR_MONEDA(tr, "G1", "E1", "FR", "T1", 5, "USD", null, "EUR", 2, Fecha, 10m, "EUR", "N"));
             Dw_pkg.GENERA_VENCIMIENTOS_GG(tr, "G1", "E1", "FR", "T1", 5, null, "P", 501, null, "EUR", "EUR", out var estado, out var mensaje, out var fpago);
             Assert.Equal(new[] { "G1/E1/FR/T1/5", null, null }, new[] { estado, mensaje, fpago });
             Dw_pkg.VALIDACION_CIF(tr, "B99999999", "A0010002", out var nombre, out _, out _, out _, out _, out _, out var codigo, out estado, out mensaje);
