@@ -171,10 +171,10 @@ namespace Dalrazo.Bd.Tests
             Assert.Equal(new Object[] { "GG", "GG26", null, numero + 1 }, new Object[] { libro, tipo, mensaje, otro });
             Assert.Equal($"G1/E1/B11111111/501/S-2/GG/GG26/{otro}/AL-1/EUR/121.00", estado);
 
-            Dw_pkg.INTEGRACION_FACTURAS(tr, "B11111111", "A0010002", 501, "S-3", Fecha, null, null, 100m, null, null, 21m, null, null, 21m, null, null, null, null, null, null, null, null, null, null, "EUR", null, "GG", "AL-1", 121m, "400001",
+            Dw_pkg.INTEGRACION_FACTURAS(tr, "B11111111", "A0010002", 501, "S-3", Fecha, null, null, 100m, null, null, 21m, null, null, 21m, null, null, null, null, null, null, null, null, null, null, "EURO", null, "GG", "AL-1", 121m, "400001",
                 out estado, out mensaje, out libro, out tipo, out otro);
             Assert.Equal(new Object[] { "GG", "GG26", null, numero + 2 }, new Object[] { libro, tipo, mensaje, otro });
-            Assert.Equal($"A0010002/B11111111/501/S-3/GG/GG26/{otro}/AL-1/121.00/400001/EUR/121.00", estado);
+            Assert.Equal($"A0010002/B11111111/501/S-3/GG/GG26/{otro}/AL-1/121.00/400001/EURO/121.00", estado);
 
             Dw_pkg.INTEGRACION_FACTURAS(tr, "B11111111", "A0010002", 501, null, Fecha, null, null, 100m, null, null, 21m, null, null, 21m, null, null, null, null, null, null, null, null, null, null, "EUR", null, "GG", "AL-1", 121m, "400001",
                 out estado, out mensaje, out libro, out tipo, out otro);
