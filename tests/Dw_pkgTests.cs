@@ -61,7 +61,7 @@ namespace Dalrazo.Bd.Tests
         }
 
         [Fact]
-        public void J01_ActualizaProxnumFactura()
+        public void ActualizaProxnumFactura()
         {
             Dw_pkg.ACTUALIZA_PROXNUM_FACTURA(tr, "G1", "E1", "2026", "FR", "T1", 41, out var estado, out var mensaje);
             Assert.Equal("G1/E1/2026/FR/T1/41", estado);
@@ -74,7 +74,7 @@ namespace Dalrazo.Bd.Tests
         }
 
         [Fact]
-        public void J02_AnularAsiento()
+        public void AnularAsiento()
         {
             Dw_pkg.ANULAR_ASIENTO(tr, "A0010002", "2026", "D1", 77, out var estado, out var mensaje);
             Assert.Equal("A0010002/2026/D1/77", estado);
@@ -85,7 +85,7 @@ namespace Dalrazo.Bd.Tests
         }
 
         [Fact]
-        public void J03_AnularFactura()
+        public void AnularFactura()
         {
             Dw_pkg.ANULAR_FACTURA(tr, "A0010002", "FR", "T1", 5, out var estado, out var mensaje);
             Assert.Equal("A0010002/FR/T1/5", estado + mensaje);
@@ -107,27 +107,27 @@ namespace Dalrazo.Bd.Tests
         }
 
         [Fact]
-        public void J04_CalcularIParidadDerivada()
+        public void CalcularIParidadDerivada()
         {
             Dw_pkg.CALCULAR_I_PARIDAD_DERIVADA(tr, "G1", "E1", "C", "FR", "T1", 5);
             Falla("CALCULAR_I_PARIDAD_DERIVADA", "Falta p_n_factura", () => Dw_pkg.CALCULAR_I_PARIDAD_DERIVADA(tr, "G1", "E1", "C", "FR", "T1", null));
         }
 
         [Fact]
-        public void J05_CambiarMoneda()
+        public void CambiarMoneda()
         {
             Assert.Equal(11.00m, Dw_pkg.CAMBIAR_MONEDA(tr, "G1", "E1", "FR", "T1", 5, "USD", 1.1m, "EUR", 2, Fecha, 10m, "EUR", "N"));
             Assert.Equal(9.09m, Dw_pkg.CAMBIAR_MONEDA(tr, "G1", "E1", "FR", "T1", 5, "USD", 1.1m, "EUR", 2, Fecha, 10m, "USD", "N"));
         }
 
         [Fact]
-        public void J06_RedondeaParidad()
+        public void RedondeaParidad()
         {
             Assert.Equal(1.1234568m, Dw_pkg.REDONDEA_PARIDAD(tr, 1.123456789m));
         }
 
         [Fact]
-        public void J07_ComprobarDtos()
+        public void ComprobarDtos()
         {
             String grupo = "g1", empresa = "e1", libro = "fr", tipo = "t1", existe2 = "S";
             Int32? factura = 7;
@@ -139,7 +139,7 @@ namespace Dalrazo.Bd.Tests
         }
 
         [Fact]
-        public void J08_ContabilizacionFacturas()
+        public void ContabilizacionFacturas()
         {
             Dw_pkg.CONTABILIZACION_FACTURAS(tr, "A0010002", "FR", "T1", 5, out var estado, out var mensaje, out var asiento);
             Assert.Null(mensaje);
@@ -152,14 +152,14 @@ namespace Dalrazo.Bd.Tests
         }
 
         [Fact]
-        public void J09_CreaModBorrDocumentos()
+        public void CreaModBorrDocumentos()
         {
             Assert.Equal("C/G1/E1/FR/T1/5/FACT/f/a.pdf", Dw_pkg.CREA_MOD_BORR_FACTUGRAF(tr, "G1", "E1", "FR", "T1", 5, "FACT", "f/a.pdf", "C"));
             Assert.Equal("B/G1/E1/C/AL/9/ALB/f/b.pdf", Dw_pkg.CREA_MOD_BORR_GGALBCGRAF(tr, "G1", "E1", "C", "AL", 9, "ALB", "f/b.pdf", "B"));
         }
 
         [Fact]
-        public void J10_CrearFactura()
+        public void CrearFactura()
         {
             Dw_pkg.CREAR_FACTURA_CF(tr, "G1", "E1", "B11111111", 501, "S-1", Fecha, null, null, 100m, 50m, null, 21m, 5m, null, 21m, 10m, null, 5.2m, null, null, 5.2m, null, null, 15m, null, "EUR", null, "400001",
                 out var estado, out var mensaje, out var libro, out var tipo, out var numero);
@@ -182,20 +182,20 @@ namespace Dalrazo.Bd.Tests
         }
 
         [Fact]
-        public void J11_DameCfivatipCod()
+        public void DameCfivatipCod()
         {
             Assert.Equal("FR-C-NA-INTRA-IVA-21.00000-2026", Dw_pkg.DAME_CFIVATIP_COD(tr, "FR", "C", "NA", "S", "N", "IVA", 21m, Fecha));
         }
 
         [Fact]
-        public void J12_DameGrupoEmpCif()
+        public void DameGrupoEmpCif()
         {
             Dw_pkg.DAME_GRUPO_EMP_CIF(tr, "A0010002", out var grupo, out var empresa, out var nombre);
             Assert.Equal(new[] { "A001", "0002", "Empresa A0010002" }, new[] { grupo, empresa, nombre });
         }
 
         [Fact]
-        public void J13_DameRsocialCondi()
+        public void DameRsocialCondi()
         {
             Dw_pkg.DAME_RSOCIAL_CONDI(tr, "G1", "E1", "P", 501, "FR", "T1", 5, null, null, out var rsocial, out var condicion);
             Assert.Equal(new[] { "P501", "T1" }, new[] { rsocial, condicion });
@@ -204,7 +204,7 @@ namespace Dalrazo.Bd.Tests
         }
 
         [Fact]
-        public void J14_GeneraIvaPorGg()
+        public void GeneraIvaPorGg()
         {
             Dw_pkg.GENERA_IVA_POR_GG(tr, "G1", "E1", "FR", "T1", 5, Fecha, "USD", 2, "EUR", 2, "S", "N", out var estado, out var mensaje);
             Assert.Equal("G1/E1/FR/T1/5/2026-03-04/USD/N", estado + mensaje);
@@ -214,28 +214,28 @@ namespace Dalrazo.Bd.Tests
         }
 
         [Fact]
-        public void J15_GenerarFactudtoc()
+        public void GenerarFactudtoc()
         {
             Dw_pkg.GENERAR_FACTUDTOC(tr, "G1", "E1", "C", "FR", "T1", 5, "EUR", Fecha);
             Falla("GENERAR_FACTUDTOC", "Falta p_n_factura", () => Dw_pkg.GENERAR_FACTUDTOC(tr, "G1", "E1", "C", "FR", "T1", null, "EUR", Fecha));
         }
 
         [Fact]
-        public void J16_GeneraVencimientosGg()
+        public void GeneraVencimientosGg()
         {
             Dw_pkg.GENERA_VENCIMIENTOS_GG(tr, "G1", "E1", "FR", "T1", 5, Fecha, "P", 501, "T30", "EUR", "EUR", out var estado, out var mensaje, out var fpago);
             Assert.Equal(new[] { "G1/E1/FR/T1/5/2026-04-03", null, "T30" }, new[] { estado, mensaje, fpago });
         }
 
         [Fact]
-        public void J17_ImpuestosIncluidosGg()
+        public void ImpuestosIncluidosGg()
         {
             Assert.Equal("S", Dw_pkg.IMPUESTOS_INCLUIDOS_GG(tr, "G1", "E1", "FR", "T1I", 5));
             Assert.Equal("N", Dw_pkg.IMPUESTOS_INCLUIDOS_GG(tr, "G1", "E1", "FR", "T1", 5));
         }
 
         [Fact]
-        public void J18_Listados()
+        public void Listados()
         {
             GrabarProveedor("B11111111", 501, "C1");
             GrabarProveedor("B11111111", 501, "C2");
@@ -257,7 +257,7 @@ namespace Dalrazo.Bd.Tests
         }
 
         [Fact]
-        public void J19_ValidacionAlbaran()
+        public void ValidacionAlbaran()
         {
             GrabarAlbaran(1, "R1", 10m);
             GrabarAlbaran(2, "R2", 20.5m);
@@ -276,7 +276,7 @@ namespace Dalrazo.Bd.Tests
         }
 
         [Fact]
-        public void J20_ValidacionCif()
+        public void ValidacionCif()
         {
             GrabarProveedor("B11111111", 501, "C1");
 
@@ -289,7 +289,7 @@ namespace Dalrazo.Bd.Tests
         }
 
         [Fact]
-        public void J21_ValidacionPedido()
+        public void ValidacionPedido()
         {
             GrabarAlbaran(1, "R1", 10m);
             GrabarAlbaran(2, "R2", 20.5m);
@@ -302,7 +302,7 @@ namespace Dalrazo.Bd.Tests
         }
 
         [Fact]
-        public void J22_LosFallosLleganComoDalrazoException()
+        public void LosFallosLleganComoDalrazoException()
         {
             var x = Assert.Throws<DalrazoException>(() => Dw_pkg.LISTADO_PROVEEDORES(tr, null));
             Assert.Equal(new[] { "DW_PKG.LISTADO_PROVEEDORES", "Falta p_rscoemp" }, new[] { x.Nombre, x.Message });
